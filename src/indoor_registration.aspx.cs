@@ -37,4 +37,56 @@ public partial class indoor_registration : System.Web.UI.Page
         // handler would not run.
         Response.Redirect("cancelleation_policy.aspx");
     }
+    protected void btn_continue_Click(object sender, ImageClickEventArgs e)
+    {
+
+    }
+    protected void btn_cancel_Click(object sender, ImageClickEventArgs e)
+    {
+
+    }
+    protected void btn_edit_booking_Click(object sender, ImageClickEventArgs e)
+    {
+
+    }
+    protected void btn_submit_Click(object sender, ImageClickEventArgs e)
+    {
+
+    }
+    protected void btn_back_Click(object sender, ImageClickEventArgs e)
+    {
+
+    }
+    protected void dryear_SelectedIndexChanged(object sender, EventArgs e)
+    {
+
+    }
+    protected void drmonth_SelectedIndexChanged(object sender, EventArgs e)
+    {
+
+    }
+    protected void DropDownList2_SelectedIndexChanged(object sender, EventArgs e)
+    {
+
+    }
+    protected void DropDownList1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+
+    }
+    protected void rbReffered_yes_CheckedChanged(object sender, EventArgs e)
+    {
+
+    }
+    protected void rbReffered_no_CheckedChanged(object sender, EventArgs e)
+    {
+
+    }
+    protected void chk_paypal_CheckedChanged(object sender, EventArgs e)
+    {
+
+    }
+    protected void chk_direc_CheckedChanged(object sender, EventArgs e)
+    {
+
+    }
 }

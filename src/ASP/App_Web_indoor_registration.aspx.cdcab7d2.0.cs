@@ -4,7 +4,7 @@ namespace ASP {
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     
     
-    public class indoor_registration_aspx : global::indoor_registration, System.Web.IHttpHandler {
+    public partial class indoor_registration_aspx : global::indoor_registration, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control45() {
