@@ -18,6 +18,7 @@ fi
 tmp=$(mktemp -d)
 mkdir -p "$tmp/temp"
 cat > "$tmp/nginx.conf" <<CONF
+user $(id -un);
 worker_processes 1;
 daemon off;
 pid $tmp/nginx.pid;

@@ -584,6 +584,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(indoor_registration_aspx @__ctrl) {
             this.InitializeCulture();
+            // EnableEventValidation="false" in the page directive: Mono's RadioButton validates the
+            // posted value of its group even when no button of the group is checked, so a postback
+            // with an unanswered group (sex, referral, payment mode) would otherwise be refused.
+            @__ctrl.EnableEventValidation = false;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 200, true));
             global::System.Web.UI.HtmlControls.HtmlHead @__ctrl1;
