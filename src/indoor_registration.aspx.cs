@@ -20,6 +20,9 @@ public partial class indoor_registration : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        // A change of bed type posts the whole page: tbl_lblmsg, which says when no bed is free,
+        // stands outside UpdatePanel1.
+        ScriptManager.GetCurrent(this).RegisterPostBackControl(drp_bedtype);
         if (!IsPostBack)
         {
             tr_preview.Visible = false;
