@@ -199,15 +199,12 @@ public partial class indoor_registration : System.Web.UI.Page
     {
         lblcurrency3.Text = lblcurrency1.Text;
         lblcurrency3.Visible = true;
-        lbl_service_charge1.Text = "Payment by " + chk_paypal.Text;
+        lbl_service_charge1.Text = "Payment by " + ((RadioButton)sender).Text;
         lbl_service_charge1.Visible = true;
     }
     protected void chk_direc_CheckedChanged(object sender, EventArgs e)
     {
-        lblcurrency3.Text = lblcurrency1.Text;
-        lblcurrency3.Visible = true;
-        lbl_service_charge1.Text = "Payment by " + chk_direc.Text;
-        lbl_service_charge1.Visible = true;
+        chk_paypal_CheckedChanged(sender, e);
     }
     protected void btn_edit_booking_Click(object sender, ImageClickEventArgs e)
     {

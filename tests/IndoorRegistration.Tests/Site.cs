@@ -33,15 +33,17 @@ public sealed class Site : IDisposable
         serve.BeginErrorReadLine();
         Url = "http://127.0.0.1:" + start.Environment["PORT"] + "/indoor_registration.aspx";
         using var http = new HttpClient();
-        for (DateTime end = DateTime.Now.AddMinutes(3); ; Thread.Sleep(500))
+        for (DateTime end = DateTime.Now.AddMinutes(3); DateTime.Now < end && !serve.HasExited; Thread.Sleep(500))
         {
             try
             {
                 if (http.GetAsync(Url).Result.StatusCode == HttpStatusCode.OK)
                     return;
             }
-            catch (AggregateException) when (DateTime.Now < end && !serve.HasExited) { }
+            catch (AggregateException) { }
         }
+        Dispose();
+        throw new Exception("The site did not start at " + Url);
     }
 
     static int FreePort()
