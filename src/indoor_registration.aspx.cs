@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Globalization;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -136,14 +137,17 @@ public partial class indoor_registration : System.Web.UI.Page
     protected void btn_continue_Click(object sender, ImageClickEventArgs e)
     {
         string type = (string)ViewState["regtype"];
+        DateTime dob;
+        bool realDate = DateTime.TryParseExact(drday.SelectedValue + "/" + drmonth.SelectedValue + "/" + dryear.SelectedValue,
+            "d/M/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out dob);
         lblmsg_continue.Text = "";
         if (txtp_name.Text.Trim() == "")
             lblmsg_continue.Text = "Please enter the patient's name.";
         else if (dryear.SelectedIndex == 0 || drmonth.SelectedIndex == 0 || drday.SelectedIndex == 0)
             lblmsg_continue.Text = "Please choose the date of birth.";
-        else if (int.Parse(drday.SelectedValue) > DateTime.DaysInMonth(int.Parse(dryear.SelectedValue), int.Parse(drmonth.SelectedValue)))
+        else if (!realDate)
             lblmsg_continue.Text = "The date of birth is not a real date.";
-        else if (new DateTime(int.Parse(dryear.SelectedValue), int.Parse(drmonth.SelectedValue), int.Parse(drday.SelectedValue)) > DateTime.Today)
+        else if (dob > DateTime.Today)
             lblmsg_continue.Text = "The date of birth cannot be in the future.";
         else if (!rb_male.Checked && !rb_female.Checked)
             lblmsg_continue.Text = "Please choose the sex.";
@@ -157,7 +161,7 @@ public partial class indoor_registration : System.Web.UI.Page
             return;
 
         lbl_p_pnm.Text = txtp_name.Text;
-        lbl_p_bday.Text = drday.SelectedValue.PadLeft(2, '0') + "/" + drmonth.SelectedValue.PadLeft(2, '0') + "/" + dryear.SelectedValue;
+        lbl_p_bday.Text = dob.ToString("dd/MM/yyyy");
         lbl_p_sex.Text = rb_male.Checked ? rb_male.Text : rb_female.Text;
         txt_p_address.Text = txtaddress.Text.Trim();
         lbl_p_cont1.Text = txtcontact1.Text;
@@ -227,6 +231,7 @@ public partial class indoor_registration : System.Web.UI.Page
             return;
 
         string type = (string)ViewState["regtype"];
+        int bid = int.Parse(lbl_bedid.Text);
         constr = Connect();
         SqlCommand cmd = new SqlCommand("INSERT INTO indoor_registration (pname, dob, sex, address, contact1, contact2, email, "
             + "reg_type, company, policy_id, deptname, did, bid, booking_date, admission_charge, referred, ref_dname, ref_address, "
@@ -245,7 +250,7 @@ public partial class indoor_registration : System.Web.UI.Page
         cmd.Parameters.AddWithValue("@policy_id", type == "Direct" ? null : txtmediclaim_id.Text.Trim());
         cmd.Parameters.AddWithValue("@deptname", drp_dept.SelectedValue);
         cmd.Parameters.AddWithValue("@did", int.Parse(drp_doc.SelectedValue));
-        cmd.Parameters.AddWithValue("@bid", int.Parse(lbl_bedid.Text));
+        cmd.Parameters.AddWithValue("@bid", bid);
         cmd.Parameters.AddWithValue("@booking_date", Label19.Text);
         cmd.Parameters.AddWithValue("@admission_charge", lbladmission_chrg.Text);
         cmd.Parameters.AddWithValue("@referred", referred ? "Yes" : "No");
@@ -256,7 +261,7 @@ public partial class indoor_registration : System.Web.UI.Page
         cmd.Parameters.AddWithValue("@payment_mode", chk_paypal.Checked ? chk_paypal.Text : chk_direc.Text);
         cmd.ExecuteNonQuery();
         cmd = new SqlCommand("SELECT MAX(pid) FROM indoor_registration WHERE bid = @bid", constr);
-        cmd.Parameters.AddWithValue("@bid", int.Parse(lbl_bedid.Text));
+        cmd.Parameters.AddWithValue("@bid", bid);
         txtpid.Text = cmd.ExecuteScalar().ToString();
         constr.Close();
         lbl_success_submit.Text = "The bed is booked. Your patient id is " + txtpid.Text + ".";
