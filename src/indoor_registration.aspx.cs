@@ -235,9 +235,10 @@ public partial class indoor_registration : System.Web.UI.Page
         constr = Connect();
         SqlCommand cmd = new SqlCommand("INSERT INTO indoor_registration (pname, dob, sex, address, contact1, contact2, email, "
             + "reg_type, company, policy_id, deptname, did, bid, booking_date, admission_charge, referred, ref_dname, ref_address, "
-            + "ref_phone, ref_description, payment_mode) VALUES (@pname, @dob, @sex, @address, @contact1, @contact2, @email, "
+            + "ref_phone, ref_description, payment_mode) SELECT @pname, @dob, @sex, @address, @contact1, @contact2, @email, "
             + "@reg_type, @company, @policy_id, @deptname, @did, @bid, @booking_date, @admission_charge, @referred, @ref_dname, "
-            + "@ref_address, @ref_phone, @ref_description, @payment_mode)", constr);
+            + "@ref_address, @ref_phone, @ref_description, @payment_mode "
+            + "WHERE NOT EXISTS (SELECT bid FROM indoor_registration WHERE bid = @bid)", constr);
         cmd.Parameters.AddWithValue("@pname", txtp_name.Text.Trim());
         cmd.Parameters.AddWithValue("@dob", lbl_p_bday.Text);
         cmd.Parameters.AddWithValue("@sex", lbl_p_sex.Text);
@@ -259,7 +260,14 @@ public partial class indoor_registration : System.Web.UI.Page
         cmd.Parameters.AddWithValue("@ref_phone", referred ? txtdphno.Text.Trim() : null);
         cmd.Parameters.AddWithValue("@ref_description", referred ? doc_description.Text.Trim() : null);
         cmd.Parameters.AddWithValue("@payment_mode", chk_paypal.Checked ? chk_paypal.Text : chk_direc.Text);
-        cmd.ExecuteNonQuery();
+        // The bed shown was free when the bed type was chosen; another booking may have taken it since.
+        if (cmd.ExecuteNonQuery() == 0)
+        {
+            constr.Close();
+            lbl_submit_msg.Text = "Bed no. " + bid + " is no longer free. Press Edit to see the next free bed of this type.";
+            DropDownList1_SelectedIndexChanged(drp_bedtype, e);
+            return;
+        }
         cmd = new SqlCommand("SELECT MAX(pid) FROM indoor_registration WHERE bid = @bid", constr);
         cmd.Parameters.AddWithValue("@bid", bid);
         txtpid.Text = cmd.ExecuteScalar().ToString();

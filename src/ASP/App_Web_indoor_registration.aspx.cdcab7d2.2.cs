@@ -1246,7 +1246,7 @@ namespace ASP {
             // The static markup between server controls is not held as a string here. It is read
             // from the page's resource block by offset and length, and the true argument marks the
             // chunk as ASCII-only. The ranges chain end to end: 4468 + 1223 = 5691, which is where
-            // the chunk at 1169 begins. The chain runs on to 8260 + 284 = 8544, the first offset
+            // the next chunk begins. The chain runs on to 8260 + 284 = 8544, the first offset
             // used in __BuildControl__control18. Adding or removing markup in one chunk shifts
             // every later offset, so these numbers and the resource block are only valid together.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(4468, 1223, true));

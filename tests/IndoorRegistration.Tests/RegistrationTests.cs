@@ -180,11 +180,17 @@ public class RegistrationTests : IClassFixture<Site>
     [Fact]
     public void J12_ConfirmSavesTheBookingUntilNoBedOfTheTypeIsFree()
     {
+        PageClient stale = Filled("Private");
         PageClient page = Filled("Private").Click("btn_continue").Post("chk_direc", null, ("x", "chk_direc")).Click("btn_submit");
         string pid = page.Fields["txtpid"];
         Assert.Matches("^[0-9]+$", pid);
         Assert.Equal("The bed is booked. Your patient id is " + pid + ".", page.Text("lbl_success_submit"));
         Assert.Equal("302", site.Open().Post("drp_bedtype", null, ("drp_bedtype", "Private")).Text("lbl_bedid"));
+
+        stale.Click("btn_continue").Post("chk_direc", null, ("x", "chk_direc")).Click("btn_submit");
+        Assert.Equal("Bed no. 301 is no longer free. Press Edit to see the next free bed of this type.", stale.Text("lbl_submit_msg"));
+        Assert.Equal("", stale.Fields["txtpid"]);
+        Assert.Equal("302", stale.Click("btn_edit_booking").Text("lbl_bedid"));
 
         page = Filled("Private").Click("btn_continue").Post("rbReffered_yes", null, ("p", "rbReffered_yes"));
         foreach (var (name, value) in new[] { ("txtdname", "Dr. Sen"), ("txtaddrd", "4 Lake View"), ("txtdphno", "2231"), ("doc_description", "Fracture") })
