@@ -231,7 +231,7 @@ public partial class indoor_registration : System.Web.UI.Page
             return;
 
         string type = (string)ViewState["regtype"];
-        int bid = int.Parse(lbl_bedid.Text);
+        int bid = int.Parse(lbl_p_bedid.Text);
         constr = Connect();
         SqlCommand cmd = new SqlCommand("INSERT INTO indoor_registration (pname, dob, sex, address, contact1, contact2, email, "
             + "reg_type, company, policy_id, deptname, did, bid, booking_date, admission_charge, referred, ref_dname, ref_address, "

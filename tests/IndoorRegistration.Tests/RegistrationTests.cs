@@ -187,9 +187,13 @@ public class RegistrationTests : IClassFixture<Site>
         Assert.Equal("The bed is booked. Your patient id is " + pid + ".", page.Text("lbl_success_submit"));
         Assert.Equal("302", site.Open().Post("drp_bedtype", null, ("drp_bedtype", "Private")).Text("lbl_bedid"));
 
-        stale.Click("btn_continue").Post("chk_direc", null, ("x", "chk_direc")).Click("btn_submit");
-        Assert.Equal("Bed no. 301 is no longer free. Press Edit to see the next free bed of this type.", stale.Text("lbl_submit_msg"));
-        Assert.Equal("", stale.Fields["txtpid"]);
+        stale.Click("btn_continue").Post("chk_direc", null, ("x", "chk_direc"));
+        for (int attempt = 1; attempt <= 2; attempt++)
+        {
+            stale.Click("btn_submit");
+            Assert.Equal("Bed no. 301 is no longer free. Press Edit to see the next free bed of this type.", stale.Text("lbl_submit_msg"));
+            Assert.Equal("", stale.Fields["txtpid"]);
+        }
         Assert.Equal("302", stale.Click("btn_edit_booking").Text("lbl_bedid"));
 
         page = Filled("Private").Click("btn_continue").Post("rbReffered_yes", null, ("p", "rbReffered_yes"));
